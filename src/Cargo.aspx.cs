@@ -26,7 +26,7 @@ namespace ASP {
                 dependencies = new string[2];
                 dependencies[0] = "~/Cargo.aspx";
                 dependencies[1] = "~/SigeeMaster.Master";
-                cargo_aspx.__fileDependencies = ((System.Web.UI.Page)(this)).GetWrappedFileDependencies(dependencies);
+                cargo_aspx.__fileDependencies = this.GetWrappedFileDependencies(dependencies);
                 cargo_aspx.__initialized = true;
             }
             this.Server.ScriptTimeout = 30000000;

@@ -21,7 +21,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public cargo_aspx() {
             string[] dependencies;
-            ((System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/Cargo.aspx";
+            this.AppRelativeVirtualPath = "~/Cargo.aspx";
             if ((cargo_aspx.__initialized == false)) {
                 dependencies = new string[2];
                 dependencies[0] = "~/Cargo.aspx";

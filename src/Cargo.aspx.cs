@@ -540,8 +540,6 @@ namespace ASP {
         public void __DataBinding__control21(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container;
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
 
             #line 61 "\\Cargo.aspx"
             target.Text = System.Convert.ToString(((object)(Eval("PossuiSupervisor").ToString().Equals("1") ? "SIM" : "NÃO")), System.Globalization.CultureInfo.CurrentCulture);
@@ -691,8 +689,6 @@ namespace ASP {
         public void __DataBinding__control26(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.Label target;
             target = ((System.Web.UI.WebControls.Label)(sender));
-            System.Web.UI.IDataItemContainer container;
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
 
             #line 63 "\\Cargo.aspx"
             target.Text = System.Convert.ToString(((object)(Eval("CargoAtivo").ToString().Equals("1") ? "SIM" : "NÃO")), System.Globalization.CultureInfo.CurrentCulture);
@@ -860,8 +856,6 @@ namespace ASP {
         public void __DataBinding__control31(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.ImageButton target;
             target = ((System.Web.UI.WebControls.ImageButton)(sender));
-            System.Web.UI.IDataItemContainer container;
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
 
             #line 88 "\\Cargo.aspx"
             target.CommandArgument = System.Convert.ToString(((object)(Eval("CodCargo").ToString())), System.Globalization.CultureInfo.CurrentCulture);
@@ -1023,8 +1017,6 @@ namespace ASP {
         public void __DataBinding__control36(object sender, System.EventArgs e) {
             System.Web.UI.WebControls.ImageButton target;
             target = ((System.Web.UI.WebControls.ImageButton)(sender));
-            System.Web.UI.IDataItemContainer container;
-            container = ((System.Web.UI.IDataItemContainer)(target.BindingContainer));
 
             #line 96 "\\Cargo.aspx"
             target.CommandArgument = System.Convert.ToString(((object)(Eval("CodCargo").ToString())), System.Globalization.CultureInfo.CurrentCulture);

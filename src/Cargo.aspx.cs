@@ -542,7 +542,7 @@ namespace ASP {
             target = ((System.Web.UI.WebControls.Label)(sender));
 
             #line 61 "\\Cargo.aspx"
-            target.Text = System.Convert.ToString(((object)(Eval("PossuiSupervisor").ToString().Equals("1") ? "SIM" : "NÃO")), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = Eval("PossuiSupervisor").ToString().Equals("1") ? "SIM" : "NÃO";
             
             #line default
             #line hidden
@@ -691,7 +691,7 @@ namespace ASP {
             target = ((System.Web.UI.WebControls.Label)(sender));
 
             #line 63 "\\Cargo.aspx"
-            target.Text = System.Convert.ToString(((object)(Eval("CargoAtivo").ToString().Equals("1") ? "SIM" : "NÃO")), System.Globalization.CultureInfo.CurrentCulture);
+            target.Text = Eval("CargoAtivo").ToString().Equals("1") ? "SIM" : "NÃO";
             
             #line default
             #line hidden
@@ -858,7 +858,7 @@ namespace ASP {
             target = ((System.Web.UI.WebControls.ImageButton)(sender));
 
             #line 88 "\\Cargo.aspx"
-            target.CommandArgument = System.Convert.ToString(((object)(Eval("CodCargo").ToString())), System.Globalization.CultureInfo.CurrentCulture);
+            target.CommandArgument = Eval("CodCargo").ToString();
             
             #line default
             #line hidden
@@ -1019,7 +1019,7 @@ namespace ASP {
             target = ((System.Web.UI.WebControls.ImageButton)(sender));
 
             #line 96 "\\Cargo.aspx"
-            target.CommandArgument = System.Convert.ToString(((object)(Eval("CodCargo").ToString())), System.Globalization.CultureInfo.CurrentCulture);
+            target.CommandArgument = Eval("CodCargo").ToString();
             
             #line default
             #line hidden
